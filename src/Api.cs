@@ -12,7 +12,7 @@ namespace elsafen
     internal static class Api
     {
         public const string BaseUrl = "https://script.google.com/macros/s/PASTE_YOUR_DEPLOYMENT_ID/exec";
-        public const string SiteApiUrl = "https://license-server.example/api/app.php";
+        public static readonly string SiteApiUrl = Environment.GetEnvironmentVariable("SITE_API_URL") ?? "https://license-server.example/api/app.php";
         public const string AppKeySecret = "PASTE_YOUR_APP_KEY_SECRET";
         /// <summary>
         /// Thirty days in seconds: 30 * 24 * 3600 = 2,592,000.

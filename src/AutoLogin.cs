@@ -72,7 +72,7 @@ namespace elsafen
                         if (string.IsNullOrEmpty(json) || !json.TrimStart().StartsWith("{"))
                         {
                             r.Code = "bad_response";
-                            r.Message = "เซิร์ฟเวอร์ตอบกลับไม่ใช่ JSON (ไฟล์ api/app.php อาจยังไม่ถูกอัปเดตบนเว็บ)";
+                            r.Message = "เซิร์ฟเวอร์ตอบกลับไม่ใช่ JSON (ไฟล์ api/app.php อาจยังไม่อัปเดตบนเว็บ)";
                             return r;
                         }
                         var j = JObject.Parse(json);
@@ -127,6 +127,7 @@ namespace elsafen
         /// </summary>
         public static string ReadLicenseType() => Read(LicenseTypeFile).ToLowerInvariant() == "pro" ? "pro" : "basic";
         public static string ReadLicenseKey() => Read(LicenseFile);
+        public static string ReadSessionToken() => Read(SessionFile);
         /// <summary>
         /// Returns "" when the file is missing, is not a JSON object or fails to parse.
         /// </summary>
