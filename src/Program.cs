@@ -8,7 +8,6 @@ namespace elsafen
         [STAThread]
         private static void Main()
         {
-            Application.EnableVisualStyles();
             Lang.Init();
             Application.Run(new MainForm());
         }

@@ -16,7 +16,8 @@ namespace elsafen.Tests
             using (reply == null ? null : new Site(reply))
             {
                 var r = await AutoLogin.RunAsync(machineId);
-                Assert.Equal(new[] { "False", code }, new[] { r.Ok.ToString(), r.Code });
+                Assert.False(r.Ok);
+                Assert.Equal(code, r.Code);
                 Lang.SetLanguage(Lang.English);
                 Assert.Equal(englishMessage ?? r.Message, Lang.T(r.Message));
             }

@@ -64,8 +64,8 @@ namespace elsafen.Tests
                 form.Controls.AddRange(new Control[] { tool, status, button, tree, grid, combo, dynamic, box });
                 Shown(form);
                 string[] texts() => new[] { form.Text, tool.Items[0].Text, status.Items[0].Text, button.Text, button.ContextMenuStrip.Items[0].Text, tree.Nodes[0].Text, tree.Nodes[0].Nodes[0].Text, grid.Columns[0].HeaderText, (string)combo.Items[0], (string)combo.Items[1], dynamic.Text, box.Text };
-                Lang.SetDynamicText(dynamic, "ข่าวสาร");
                 Lang.SetLanguage(Lang.English);
+                Lang.SetDynamicText(dynamic, "ข่าวสาร");
                 Assert.Equal(new[] { "Account", "Save", "Ready", "Scan", "Clear", "Plugins", "Artwork", "Name", "OK", "Reset", "News", "บันทึก" }, texts());
                 Lang.SetLanguage(Lang.Thai);
                 Assert.Equal(new[] { "บัญชีผู้ใช้", "บันทึก", "พร้อมใช้งาน", "สแกน", "ล้าง", "ปลั๊กอิน", "ไฟล์งาน", "ชื่อ", "ตกลง", "รีเซต", "ข่าวสาร", "บันทึก" }, texts());
