@@ -35,6 +35,7 @@ namespace elsafen.Tests
         {
             Lang.SetLanguage(Lang.Thai);
             AutoLogin.ClearAccount();
+            Directory.CreateDirectory(AutoLogin.AdobeExtPath);
             File.Delete(Local(AutoLogin.LicenseTypeFile));
         }
 
