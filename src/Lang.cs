@@ -1407,6 +1407,10 @@ namespace elsafen
             // BuildIndexes must finish before ApplyAll, whose T calls read the new indexes. Save
             // also updates _lastFileValue, so the next tick does not apply this change a second
             // time.
+            // Leaving a language other than Thai first puts the Thai originals back, so the pass
+            // translates from Thai and not from the language being left.
+            if (Current != Thai)
+                RestoreOrig();
             Current = v;
             BuildIndexes();
             Save();
@@ -1486,6 +1490,8 @@ namespace elsafen
                 // file back.
                 if (v != Current)
                 {
+                    if (Current != Thai)
+                        RestoreOrig();
                     Current = v;
                     BuildIndexes();
                     ApplyAll();

@@ -25,12 +25,12 @@ namespace elsafen.Tests
         [Fact]
         public void ToggleCyclesThroughTheLanguagesAndSavesEachChoice()
         {
-            foreach (var code in new[] { "en", "zh", "lo", "th" })
-            {
-                Lang.Toggle();
-                Assert.Equal(code, Lang.Current);
-                Assert.Equal(code, File.ReadAllText(Lang.LangFilePath));
-            }
+            using (var form = Shown(new Form { Text = "บัญชีผู้ใช้" }))
+                foreach (var (code, title) in new[] { ("en", "Account"), ("zh", "账户"), ("lo", "ບັນຊີຜູ້ໃຊ້"), ("th", "บัญชีผู้ใช้") })
+                {
+                    Lang.Toggle();
+                    Assert.Equal(new[] { code, code, title }, new[] { Lang.Current, File.ReadAllText(Lang.LangFilePath), form.Text });
+                }
         }
 
         [Fact]
@@ -101,8 +101,9 @@ namespace elsafen.Tests
             using (var form = Shown(new MainForm()))
             {
                 Lang.Init();
+                Lang.SetLanguage(Lang.English);
                 File.WriteAllText(Lang.LangFilePath, "zh\r\n");
-                Pump(() => form.Text != "บัญชีผู้ใช้");
+                Pump(() => Lang.Current != Lang.English);
                 Assert.Equal(new[] { "zh", "账户" }, new[] { Lang.Current, form.Text });
             }
         }

@@ -19,6 +19,9 @@ namespace elsafen.Tests
                 Assert.Equal(new[] { "Account", "👤 Name: -", "📧 Email: -", "🎫 License: not signed in", "🌐 ภาษา / Language" },
                     new[] { form.Text, form.lblName.Text, form.lblEmail.Text, form.lblLicense.Text, menu.Text });
                 Assert.True(english.Checked);
+                ((ToolStripMenuItem)menu.DropDownItems["mnuLangZh"]).PerformClick();
+                Assert.Equal(new[] { "账户", "👤 名称: -", "📧 邮箱: -", "🎫 授权: 尚未登录" },
+                    new[] { form.Text, form.lblName.Text, form.lblEmail.Text, form.lblLicense.Text });
                 ((ToolStripMenuItem)menu.DropDownItems["mnuLangTh"]).PerformClick();
                 Assert.Equal(new[] { "บัญชีผู้ใช้", "👤 ชื่อ: -", "📧 อีเมล: -", "🎫 สิทธิ์การใช้งาน: ยังไม่ได้เข้าสู่ระบบ" },
                     new[] { form.Text, form.lblName.Text, form.lblEmail.Text, form.lblLicense.Text });
