@@ -292,7 +292,7 @@ namespace elsafen
             ["ไม่พบโฟลเดอร์ข้อมูลของ "] = "Data folder not found for ",
             ["ไม่พบไฟล์ .exe ของ "] = ".exe not found for ",
             ["\n(ต้องสแกนเจอโฟลเดอร์ติดตั้งก่อน)"] = "\n(scan and find the install folder first)",
-            ["💾 สำรองข้อมูล..."] = "💾 Backing up...",
+            ["💾 กำลังสำรองข้อมูล..."] = "💾 Backing up...",
             ["💾 สำรอง "] = "💾 Backed up ",
             [" ไฟล์ ("] = " files (",
             ["สำรองข้อมูล "] = "Backed up ",
@@ -669,7 +669,7 @@ namespace elsafen
             ["ไม่พบโฟลเดอร์ข้อมูลของ "] = "ບໍ່ພົບໂຟນເດີຂໍ້ມູນຂອງ ",
             ["ไม่พบไฟล์ .exe ของ "] = "ບໍ່ພົບໄຟລ໌ .exe ຂອງ ",
             ["\n(ต้องสแกนเจอโฟลเดอร์ติดตั้งก่อน)"] = "\n(ຕ້ອງສະແກນພົບໂຟນເດີຕິດຕັ້ງກ່ອນ)",
-            ["💾 สำรองข้อมูล..."] = "💾 ກຳລັງສຳຮອງຂໍ້ມູນ...",
+            ["💾 กำลังสำรองข้อมูล..."] = "💾 ກຳລັງສຳຮອງຂໍ້ມູນ...",
             ["💾 สำรอง "] = "💾 ສຳຮອງ ",
             [" ไฟล์ ("] = " ໄຟລ໌ ( ",
             ["สำรองข้อมูล "] = "ສຳຮອງຂໍ້ມູນ ",
@@ -1046,7 +1046,7 @@ namespace elsafen
             ["ไม่พบโฟลเดอร์ข้อมูลของ "] = "未找到数据文件夹: ",
             ["ไม่พบไฟล์ .exe ของ "] = "未找到 .exe 文件: ",
             ["\n(ต้องสแกนเจอโฟลเดอร์ติดตั้งก่อน)"] = "\n(请先扫描找到安装文件夹)",
-            ["💾 สำรองข้อมูล..."] = "💾 正在备份...",
+            ["💾 กำลังสำรองข้อมูล..."] = "💾 正在备份...",
             ["💾 สำรอง "] = "💾 已备份 ",
             [" ไฟล์ ("] = " 个文件 ( ",
             ["สำรองข้อมูล "] = "已备份 ",
@@ -1591,8 +1591,14 @@ namespace elsafen
         private static bool _insideApply;
 
         /// <summary>
+        /// The language of the last full ApplyAll pass. At start nothing has been translated yet.
+        /// </summary>
+        private static string _appliedLang = Thai;
+
+        /// <summary>
         /// Brings every open form to the current language. For Thai it writes back all stored
-        /// originals and then walks the forms. During that walk Thai mode records the texts now
+        /// originals when the last pass showed another language, and then walks the forms.
+        /// During that walk Thai mode records the texts now
         /// shown as the originals. Finally it restores the ComboBox items. For any other language
         /// it translates what each object shows right now and does not read the stored originals.
         /// The outcome therefore depends on the shown text still being Thai, or already being in a
@@ -1607,8 +1613,9 @@ namespace elsafen
                 // RestoreOrig must run before the walk. In Thai mode SetText stores whatever text
                 // is shown as the original. If the walk ran first, the translated text still on
                 // screen would be stored as the Thai original and could not be restored
-                // afterwards.
-                if (Current == Thai)
+                // afterwards. A Thai pass after a Thai pass restores nothing, so Thai text that code
+                // set directly since then is kept and becomes the new original.
+                if (Current == Thai && _appliedLang != Thai)
                     RestoreOrig();
 
                 // Only forms in OpenForms are walked; controls not under any open form are reached
@@ -1645,6 +1652,7 @@ namespace elsafen
                 }
 
                 RefreshMenu();
+                _appliedLang = Current;
             }
             finally
             {

@@ -101,10 +101,13 @@ namespace elsafen.Tests
             using (var form = Shown(new MainForm()))
             {
                 Lang.Init();
+                form.lblName.Text = "พร้อมใช้งาน";
+                var ticked = System.DateTime.UtcNow.AddSeconds(1.5);
+                Pump(() => System.DateTime.UtcNow > ticked);
                 Lang.SetLanguage(Lang.English);
                 File.WriteAllText(Lang.LangFilePath, "zh\r\n");
                 Pump(() => Lang.Current != Lang.English);
-                Assert.Equal(new[] { "zh", "账户" }, new[] { Lang.Current, form.Text });
+                Assert.Equal(new[] { "zh", "账户", "就绪" }, new[] { Lang.Current, form.Text, form.lblName.Text });
             }
         }
     }
