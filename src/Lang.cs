@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -1437,7 +1435,7 @@ namespace elsafen
             SetLanguage(Langs[(i + 1) % Langs.Length]);
         }
 
-        private static System.Windows.Forms.Timer _timer;
+        private static Timer _timer;
 
         /// <summary>
         /// Reads the saved language, builds the indexes and starts polling the shared file. The
@@ -1455,7 +1453,7 @@ namespace elsafen
             // full ApplyAll over all open forms, even when nothing changed. This pass is what
             // translates Thai text set directly on controls since the previous tick. Such text can
             // show in Thai for up to one interval.
-            _timer = new System.Windows.Forms.Timer { Interval = 700 };
+            _timer = new Timer { Interval = 700 };
             _timer.Tick += (s, e) =>
             {
                 SyncFromSharedFile();
@@ -1504,7 +1502,7 @@ namespace elsafen
         }
 
         /// <summary>ใส่เมนูสลับภาษาในเมนูบาร์ (เรียกใน Load ของฟอม)</summary>
-        public static void InstallMenu(System.Windows.Forms.Form form)
+        public static void InstallMenu(Form form)
         {
             // Adds a language menu with one item per language to the form's menu bar. A form
             // without a MenuStrip gets no menu. It can be called again, because an existing
@@ -1515,19 +1513,19 @@ namespace elsafen
                 var strip = FindMenuStrip(form);
                 if (strip == null) return;
 
-                if (strip.Items.OfType<System.Windows.Forms.ToolStripMenuItem>().Any(i => i.Name == "mnuLanguage"))
+                if (strip.Items.OfType<ToolStripMenuItem>().Any(i => i.Name == "mnuLanguage"))
                 {
                     RefreshMenu();
                     return;
                 }
 
-                var host = new System.Windows.Forms.ToolStripMenuItem("🌐 ภาษา / Language") { Name = "mnuLanguage" };
+                var host = new ToolStripMenuItem("🌐 ภาษา / Language") { Name = "mnuLanguage" };
                 // Tag holds the language code. RefreshMenu checks the item whose Tag equals
                 // Current, so these Tags must stay plain strings.
-                var th = new System.Windows.Forms.ToolStripMenuItem("ไทย (TH)") { Name = "mnuLangTh", Tag = Thai };
-                var en = new System.Windows.Forms.ToolStripMenuItem("English (EN)") { Name = "mnuLangEn", Tag = English };
-                var zh = new System.Windows.Forms.ToolStripMenuItem("中文 (ZH)") { Name = "mnuLangZh", Tag = Chinese };
-                var lo = new System.Windows.Forms.ToolStripMenuItem("ລາວ (LO)") { Name = "mnuLangLo", Tag = Lao };
+                var th = new ToolStripMenuItem("ไทย (TH)") { Name = "mnuLangTh", Tag = Thai };
+                var en = new ToolStripMenuItem("English (EN)") { Name = "mnuLangEn", Tag = English };
+                var zh = new ToolStripMenuItem("中文 (ZH)") { Name = "mnuLangZh", Tag = Chinese };
+                var lo = new ToolStripMenuItem("ລາວ (LO)") { Name = "mnuLangLo", Tag = Lao };
 
                 th.Click += (s, e) => SetLanguage(Thai);
                 en.Click += (s, e) => SetLanguage(English);
@@ -1555,10 +1553,10 @@ namespace elsafen
         /// Prefers the form's MainMenuStrip, otherwise the first MenuStrip placed directly on the
         /// form. A MenuStrip nested inside a panel or other container is not found.
         /// </summary>
-        private static System.Windows.Forms.MenuStrip FindMenuStrip(System.Windows.Forms.Form form)
+        private static MenuStrip FindMenuStrip(Form form)
         {
             if (form.MainMenuStrip != null) return form.MainMenuStrip;
-            return form.Controls.OfType<System.Windows.Forms.MenuStrip>().FirstOrDefault();
+            return form.Controls.OfType<MenuStrip>().FirstOrDefault();
         }
 
         /// <summary>
@@ -1568,15 +1566,15 @@ namespace elsafen
         /// </summary>
         private static void RefreshMenu()
         {
-            foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+            foreach (Form form in Application.OpenForms)
             {
                 var strip = FindMenuStrip(form);
                 if (strip == null) continue;
 
-                foreach (var item in strip.Items.OfType<System.Windows.Forms.ToolStripMenuItem>())
+                foreach (var item in strip.Items.OfType<ToolStripMenuItem>())
                 {
                     if (item.Name != "mnuLanguage") continue;
-                    foreach (System.Windows.Forms.ToolStripMenuItem sub in item.DropDownItems.OfType<System.Windows.Forms.ToolStripMenuItem>())
+                    foreach (ToolStripMenuItem sub in item.DropDownItems.OfType<ToolStripMenuItem>())
                     {
                         sub.Checked = (string)sub.Tag == Current;
                     }
@@ -1620,7 +1618,7 @@ namespace elsafen
 
                 // Only forms in OpenForms are walked; controls not under any open form are reached
                 // only through the stored originals and item snapshots.
-                foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms)
+                foreach (Form form in Application.OpenForms)
                     Apply(form);
 
                 // ภาษาไทย: คืนรายการใน ComboBox เป็นต้นฉบับ
@@ -1681,7 +1679,7 @@ namespace elsafen
         }
 
         /// <summary>แปลข้อความทั้งหมดในคอนโทรลนี้และคอนโทรลลูก — เรียกซ้ำได้</summary>
-        public static void Apply(System.Windows.Forms.Control root)
+        public static void Apply(Control root)
         {
             // Null is ignored. It can be called repeatedly. An already translated text normally
             // matches no key, so T returns it unchanged and nothing is rewritten or recorded
@@ -1694,7 +1692,7 @@ namespace elsafen
         /// Depth first: the control itself, then its strip items or context menu, then its tree
         /// nodes or grid headers, then each child control.
         /// </summary>
-        private static void Walk(System.Windows.Forms.Control c)
+        private static void Walk(Control c)
         {
             ApplyControl(c);
 
@@ -1702,42 +1700,42 @@ namespace elsafen
             // control's ContextMenuStrip, otherwise a StatusStrip's or other ToolStrip's items.
             // MenuStrip is tested first because it is also a ToolStrip. A strip that has a context
             // menu gets that menu walked instead of its own items.
-            if (c is System.Windows.Forms.MenuStrip menu)
+            if (c is MenuStrip menu)
             {
-                foreach (System.Windows.Forms.ToolStripItem it in menu.Items)
+                foreach (ToolStripItem it in menu.Items)
                     WalkItem(it);
             }
             else if (c.ContextMenuStrip != null)
             {
-                foreach (System.Windows.Forms.ToolStripItem it in c.ContextMenuStrip.Items)
+                foreach (ToolStripItem it in c.ContextMenuStrip.Items)
                     WalkItem(it);
             }
-            else if (c is System.Windows.Forms.StatusStrip ss)
+            else if (c is StatusStrip ss)
             {
-                foreach (System.Windows.Forms.ToolStripItem it in ss.Items)
+                foreach (ToolStripItem it in ss.Items)
                     WalkItem(it);
             }
-            else if (c is System.Windows.Forms.ToolStrip tstrip)
+            else if (c is ToolStrip tstrip)
             {
-                foreach (System.Windows.Forms.ToolStripItem it in tstrip.Items)
+                foreach (ToolStripItem it in tstrip.Items)
                     WalkItem(it);
             }
 
             // TreeView nodes are walked at every depth. For a DataGridView only the column header
             // texts are translated, with the column as the key in Orig; cell values are left
             // alone.
-            if (c is System.Windows.Forms.TreeView tv)
+            if (c is TreeView tv)
             {
-                foreach (System.Windows.Forms.TreeNode n in tv.Nodes)
+                foreach (TreeNode n in tv.Nodes)
                     WalkNode(n);
             }
-            else if (c is System.Windows.Forms.DataGridView dgv)
+            else if (c is DataGridView dgv)
             {
-                foreach (System.Windows.Forms.DataGridViewColumn col in dgv.Columns)
+                foreach (DataGridViewColumn col in dgv.Columns)
                     SetText(col, col.HeaderText);
             }
 
-            foreach (System.Windows.Forms.Control k in c.Controls)
+            foreach (Control k in c.Controls)
                 Walk(k);
         }
 
@@ -1745,20 +1743,20 @@ namespace elsafen
         /// Descends only into ToolStripMenuItem dropdowns. Items of other dropdown types are
         /// translated at their own level only.
         /// </summary>
-        private static void WalkItem(System.Windows.Forms.ToolStripItem it)
+        private static void WalkItem(ToolStripItem it)
         {
             SetText(it, it.Text);
-            if (it is System.Windows.Forms.ToolStripMenuItem mi)
+            if (it is ToolStripMenuItem mi)
             {
-                foreach (System.Windows.Forms.ToolStripItem sub in mi.DropDownItems)
+                foreach (ToolStripItem sub in mi.DropDownItems)
                     WalkItem(sub);
             }
         }
 
-        private static void WalkNode(System.Windows.Forms.TreeNode n)
+        private static void WalkNode(TreeNode n)
         {
             SetText(n, n.Text);
-            foreach (System.Windows.Forms.TreeNode k in n.Nodes)
+            foreach (TreeNode k in n.Nodes)
                 WalkNode(k);
         }
 
@@ -1769,15 +1767,15 @@ namespace elsafen
         /// ComboBox is not in the list, so its Text passes through SetText in addition to its
         /// items.
         /// </summary>
-        private static void ApplyControl(System.Windows.Forms.Control c)
+        private static void ApplyControl(Control c)
         {
-            if (c is System.Windows.Forms.Form f)
+            if (c is Form f)
                 SetText(f, f.Text);
-            else if (!(c is System.Windows.Forms.TextBox) && !(c is System.Windows.Forms.RichTextBox) && !(c is System.Windows.Forms.NumericUpDown) && !(c is System.Windows.Forms.PictureBox) && !(c is System.Windows.Forms.ProgressBar) && !(c is System.Windows.Forms.ScrollBar) && !(c is System.Windows.Forms.Splitter) && !(c is System.Windows.Forms.Panel) && !(c is System.Windows.Forms.TableLayoutPanel) && !(c is System.Windows.Forms.FlowLayoutPanel) && !(c is System.Windows.Forms.SplitContainer) && !(c is System.Windows.Forms.WebBrowser) && !(c is System.Windows.Forms.MaskedTextBox))
+            else if (!(c is TextBox) && !(c is RichTextBox) && !(c is NumericUpDown) && !(c is PictureBox) && !(c is ProgressBar) && !(c is ScrollBar) && !(c is Splitter) && !(c is Panel) && !(c is TableLayoutPanel) && !(c is FlowLayoutPanel) && !(c is SplitContainer) && !(c is WebBrowser) && !(c is MaskedTextBox))
                 SetText(c, c.Text);
 
             // รายการใน ComboBox — เก็บต้นฉบับตาม index แล้วแปลทีละรายการ
-            if (c is System.Windows.Forms.ComboBox combo && combo.Items.Count > 0)
+            if (c is ComboBox combo && combo.Items.Count > 0)
             {
                 // The item snapshot is taken on the first visit that finds items and is never
                 // refreshed; every later pass works from it by index. Non-string items are stored
@@ -1820,7 +1818,7 @@ namespace elsafen
         private static readonly Dictionary<object, string> Orig = new Dictionary<object, string>(ReferenceEqualityComparer.Instance);
 
         // รายการต้นฉบับของแต่ละ ComboBox
-        private static readonly Dictionary<System.Windows.Forms.ComboBox, List<string>> OrigItems = new Dictionary<System.Windows.Forms.ComboBox, List<string>>(ReferenceEqualityComparer.Instance);
+        private static readonly Dictionary<ComboBox, List<string>> OrigItems = new Dictionary<ComboBox, List<string>>(ReferenceEqualityComparer.Instance);
 
         /// <summary>
         /// Empty text is skipped and never recorded. In Thai mode the shown text is stored as the
@@ -1876,10 +1874,10 @@ namespace elsafen
         /// </summary>
         private static void SetRaw(object o, string value)
         {
-            if (o is System.Windows.Forms.Control c) c.Text = value;
-            else if (o is System.Windows.Forms.ToolStripItem i) i.Text = value;
-            else if (o is System.Windows.Forms.TreeNode n) n.Text = value;
-            else if (o is System.Windows.Forms.DataGridViewColumn col) col.HeaderText = value;
+            if (o is Control c) c.Text = value;
+            else if (o is ToolStripItem i) i.Text = value;
+            else if (o is TreeNode n) n.Text = value;
+            else if (o is DataGridViewColumn col) col.HeaderText = value;
         }
     }
 }
